@@ -1,0 +1,16 @@
+// Stand-in for the product's type library: the interface of the AddServerItem control, as tlbimp
+// imports it, with only the members that the wrapper AxAddServerItem calls.
+
+namespace tallevik
+{
+    public interface IAddServerItem
+    {
+        string Close { get; }
+        void Init(string szProject, int nVJahr);
+        void Open(string szConnect, int nVersion);
+        void AppendFile(string szRTFFile, int lIndex);
+        void AppendText(string szRTFText, int lIndex);
+        object get_Request(string __MIDL_0018);
+        void Execute(string sCmd, object aParam);
+    }
+}

@@ -1,0 +1,11 @@
+// Stand-in for the product's type library: the interface of the AddTools control, as tlbimp
+// imports it, with only the members that the wrapper AxAddTools calls.
+
+namespace tallevik
+{
+    public interface IAddTools
+    {
+        string get_NetGetUniversalName(string localPath);
+        string get_UniqueFilename(string vorlage);
+    }
+}
