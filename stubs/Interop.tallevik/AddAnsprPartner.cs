@@ -1,5 +1,7 @@
-// Stand-in for the product's type library: the interface and coclass type of the AddAnsprPartner control, as tlbimp
-// imports them, with only the members that the wrapper AxAddAnsprPartner calls.
+// Stand-in for the product's type library and its AddAnsprPartner control: the types that tlbimp
+// imports, with only the members that the wrapper AxAddAnsprPartner calls, and
+// AddAnsprPartnerClass, a stand-in for the control that keeps its values in memory.
+using System.Runtime.InteropServices;
 
 namespace tallevik
 {
@@ -17,5 +19,18 @@ namespace tallevik
 
     public interface AddAnsprPartner : IAddAnsprPartner
     {
+    }
+
+    [Guid("4c46b927-69e4-11d3-9ceb-0000f6e74b7e")]
+    public class AddAnsprPartnerClass : AddAnsprPartner
+    {
+        public string m_Anrede { get; set; }
+        public string m_Name { get; set; }
+        public string m_Vorname { get; set; }
+        public string m_Funktion { get; set; }
+        public string m_Telefon { get; set; }
+        public string m_Kurzwahl { get; set; }
+        public string m_Fax { get; set; }
+        public string m_Telefon2 { get; set; }
     }
 }

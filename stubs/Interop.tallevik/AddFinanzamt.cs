@@ -1,5 +1,7 @@
-// Stand-in for the product's type library: the interface and coclass type of the AddFinanzamt control, as tlbimp
-// imports them, with only the members that the wrapper AxAddFinanzamt calls.
+// Stand-in for the product's type library and its AddFinanzamt control: the types that tlbimp
+// imports, with only the members that the wrapper AxAddFinanzamt calls, and AddFinanzamtClass, a
+// stand-in for the control that keeps its values in memory.
+using System.Runtime.InteropServices;
 
 namespace tallevik
 {
@@ -20,5 +22,21 @@ namespace tallevik
 
     public interface AddFinanzamt : IAddFinanzamt
     {
+    }
+
+    [Guid("512e4972-f416-11d3-9db5-005004510b61")]
+    public class AddFinanzamtClass : AddFinanzamt
+    {
+        public string m_Name { get; set; }
+        public string m_FAnr { get; set; }
+        public string m_Kurzname { get; set; }
+        public string m_Strasse { get; set; }
+        public string m_PLZ { get; set; }
+        public string m_Ort { get; set; }
+        public string m_Bundesland { get; set; }
+        public string m_Land { get; set; }
+        public string m_BLZ { get; set; }
+        public string m_Bank { get; set; }
+        public string m_Kontonummer { get; set; }
     }
 }

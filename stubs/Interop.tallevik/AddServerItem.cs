@@ -1,5 +1,5 @@
-// Stand-in for the product's type library: the interface of the AddServerItem control, as tlbimp
-// imports it, with only the members that the wrapper AxAddServerItem calls.
+// Stand-in for the product's type library: the types of the AddServerItem control as tlbimp imports
+// them, with only the members that the wrapper AxAddServerItem calls.
 
 namespace tallevik
 {

@@ -1,5 +1,5 @@
-// Stand-in for the product's type library: the interface of the AddTools control, as tlbimp
-// imports it, with only the members that the wrapper AxAddTools calls.
+// Stand-in for the product's type library: the types of the AddTools control as tlbimp imports
+// them, with only the members that the wrapper AxAddTools calls.
 
 namespace tallevik
 {

@@ -1,4 +1,4 @@
-// Stand-in for the product's type library: the interface and coclass type of the AddWorkflowItem control, as tlbimp
+// Stand-in for the product's type library: the types of the AddWorkflowItem control as tlbimp
 // imports them, with only the members that the wrapper AxAddWorkflowItem calls.
 
 namespace tallevik

@@ -1,5 +1,5 @@
-// Stand-in for the product's type library: the interface of the AddWorkflowManager control, as tlbimp
-// imports it, with only the members that the wrapper AxAddWorkflowManager calls.
+// Stand-in for the product's type library: the types of the AddWorkflowManager control as tlbimp
+// imports them, with only the members that the wrapper AxAddWorkflowManager calls.
 
 namespace tallevik
 {
