@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.InteropServices;
-using Axtallevik;
 using tallevik;
 using Xunit;
 
