@@ -1,6 +1,6 @@
 // Stand-in for the product's type library and its AddMandant control: the types that tlbimp
-// imports, with only the members that the wrapper AxAddMandant calls, and AddMandantClass, a stand-
-// in for the control that keeps its values in memory.
+// imports, with only the members that the wrapper AxAddMandant calls, and AddMandantClass, a
+// stand-in for the control that keeps its values in memory.
 using System;
 using System.Collections.Generic;
 using System.Linq;

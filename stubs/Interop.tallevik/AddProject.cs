@@ -1,6 +1,6 @@
 // Stand-in for the product's type library and its AddProject control: the types that tlbimp
-// imports, with only the members that the wrapper AxAddProject calls, and AddProjectClass, a stand-
-// in for the control that keeps its values in memory.
+// imports, with only the members that the wrapper AxAddProject calls, and AddProjectClass, a
+// stand-in for the control that keeps its values in memory.
 using System.Runtime.InteropServices;
 
 namespace tallevik

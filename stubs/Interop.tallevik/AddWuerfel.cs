@@ -1,6 +1,6 @@
 // Stand-in for the product's type library and its AddWuerfel control: the types that tlbimp
-// imports, with only the members that the wrapper AxAddWuerfel calls, and AddWuerfelClass, a stand-
-// in for the control that keeps its values in memory.
+// imports, with only the members that the wrapper AxAddWuerfel calls, and AddWuerfelClass, a
+// stand-in for the control that keeps its values in memory.
 using System;
 using System.Collections.Generic;
 using System.Linq;

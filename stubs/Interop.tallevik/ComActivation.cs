@@ -1,5 +1,6 @@
-// Stand-in for COM activation: what CoCreateInstance and AxHost do together on Windows when a hosted
-// control is created. Mono's AxHost has no COM, so a program (or a test) hands a wrapper its control here.
+// Stand-in for COM activation: what CoCreateInstance and AxHost do together on Windows when a
+// hosted control is created. Mono's AxHost has no COM, so a program (or a test) hands a wrapper its
+// control here.
 using System;
 using System.Linq;
 using System.Reflection;

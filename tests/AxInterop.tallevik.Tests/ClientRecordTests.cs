@@ -35,16 +35,25 @@ namespace Axtallevik.Tests
         }
 
         [Fact]
-        public void MandantCountsFormsByMonthAndYear()
+        public void MandantGivesItsListsFormCountsAndValueCubes()
         {
             var wrapper = new AxAddMandant();
             var mandant = (AddMandantClass)ComActivation.Activate(wrapper);
+            var betriebsstaette = new AddGeschaeftspartnerClass { m_Ort = "Flensburg" };
+            mandant.Betriebsstaetten.Add(betriebsstaette);
+            mandant.Wirtschaftsjahre.Add("2026");
             mandant.SetAnzahlBFWFormulareMonat(5, 2026, 1, 2);
             mandant.SetAnzahlBFWFormulareMonat(5, 2026, 2, 3);
             mandant.SetAnzahlBFWFormulareMonat(5, 2025, 1, 7);
+            var wj = new DateTime(2026, 1, 1);
 
+            Assert.Same(betriebsstaette, wrapper.get_Betriebsstaetten(0));
+            Assert.Equal("2026", wrapper.get_m_Wirtschaftsjahr(0));
             Assert.Equal(3, wrapper.get_m_AnzahlBFWFormulareMonat(5, 2026, 2));
             Assert.Equal(5, wrapper.get_m_AnzahlBFWFormulare(5, 2026));
+            Assert.Equal("", wrapper.get_m_Wuerfel("Fibu", wj, 0).GetFirstID);
+            Assert.Same(wrapper.get_m_Wuerfel("Fibu", wj, 0), wrapper.get_m_Wuerfel("Fibu", wj, 0));
+            Assert.NotSame(wrapper.get_m_Wuerfel("Fibu", wj, 0), wrapper.get_m_Wuerfel("Fibu", wj, 1));
         }
 
         [Fact]
