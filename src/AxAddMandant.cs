@@ -886,8 +886,7 @@ namespace Axtallevik {
             }
             // Any COM error the control raises for these arguments surfaces here as an exception
             // from the interop call. This wrapper does not catch it.
-            int result = this.ocx.get_m_AnzahlBFWFormulareMonat(formularid, jahr, monat);
-            return result;
+            return this.ocx.get_m_AnzahlBFWFormulareMonat(formularid, jahr, monat);
         }
         /// <summary>
         /// Reads one free field by name. The name is passed as given, with no trimming or case
@@ -897,8 +896,7 @@ namespace Axtallevik {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_FreiesFeld", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.get_FreiesFeld(feldname);
-            return result;
+            return this.ocx.get_FreiesFeld(feldname);
         }
         /// <summary>
         /// Writes through to the control at once. Nothing is buffered in this wrapper, so there is
@@ -918,8 +916,7 @@ namespace Axtallevik {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_Betriebsstaetten", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            global::tallevik.AddGeschaeftspartner result = this.ocx.get_Betriebsstaetten(pos);
-            return result;
+            return this.ocx.get_Betriebsstaetten(pos);
         }
         /// <summary>
         /// The parameter order is formel, monat, jahr. That differs from
@@ -930,10 +927,7 @@ namespace Axtallevik {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_GGW", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The interop signature already returns a double, so this cast does not change the
-            // value.
-            double result = ((double)(this.ocx.get_GGW(formel, monat, jahr)));
-            return result;
+            return this.ocx.get_GGW(formel, monat, jahr);
         }
         /// <summary>
         /// Must keep the same formel, monat, jahr order as get_GGW so that a value written can be
@@ -953,8 +947,7 @@ namespace Axtallevik {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_MemberByName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.get_MemberByName(memberName);
-            return result;
+            return this.ocx.get_MemberByName(memberName);
         }
         /// <summary>
         /// The wj argument is a DateTime crossing COM as an OLE date. The bereich string and the
@@ -964,8 +957,7 @@ namespace Axtallevik {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_m_Wuerfel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            global::tallevik.AddWuerfel result = this.ocx.get_m_Wuerfel(bereich, wj, tochter);
-            return result;
+            return this.ocx.get_m_Wuerfel(bereich, wj, tochter);
         }
         /// <summary>
         /// The index is passed as given. Its base and upper bound are not checked on this side.
@@ -974,15 +966,13 @@ namespace Axtallevik {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_m_Wirtschaftsjahr", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string result = this.ocx.get_m_Wirtschaftsjahr(index);
-            return result;
+            return this.ocx.get_m_Wirtschaftsjahr(index);
         }
         public virtual int get_m_AnzahlBFWFormulare(int formularid, int jahr) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_m_AnzahlBFWFormulare", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int result = this.ocx.get_m_AnzahlBFWFormulare(formularid, jahr);
-            return result;
+            return this.ocx.get_m_AnzahlBFWFormulare(formularid, jahr);
         }
         /// <summary>
         /// The lock is taken on the control's side. Each call here should be matched by an

@@ -71,8 +71,7 @@ namespace Axtallevik
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_Request", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-			   object retVal =  ocx.get_Request(__MIDL_0018);
-			   return retVal;
+			   return ocx.get_Request(__MIDL_0018);
 		 }
      /// <summary>
      /// aParam is marshaled as a variant, so only types interop can convert are usable.

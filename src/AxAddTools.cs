@@ -18,8 +18,7 @@ namespace Axtallevik
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_NetGetUniversalName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-			   string retVal =  ocx.get_NetGetUniversalName(localPath);
-			   return retVal;
+			   return ocx.get_NetGetUniversalName(localPath);
 		 }
      public virtual string get_UniqueFilename(string vorlage)
 		 {
@@ -27,8 +26,7 @@ namespace Axtallevik
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_UniqueFilename", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-			   string retVal =  ocx.get_UniqueFilename(vorlage);
-			   return retVal;
+			   return ocx.get_UniqueFilename(vorlage);
 		 }
 			/// <summary>
 			/// Stays null if the cast in AttachInterfaces fails.

@@ -53,8 +53,7 @@ namespace Axtallevik
             }
             // decimal keeps the amount exact across the call. Converting through double here would
             // introduce rounding before the control applies its own.
-            decimal returnValue = this.ocx.get_CalcFromTo(fromWID, toWID, betrag);
-            return returnValue;
+            return this.ocx.get_CalcFromTo(fromWID, toWID, betrag);
         }
 
         /// <summary>
@@ -67,8 +66,7 @@ namespace Axtallevik
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_GetKuerzel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string returnValue = this.ocx.get_GetKuerzel(__MIDL_0011);
-            return returnValue;
+            return this.ocx.get_GetKuerzel(__MIDL_0011);
         }
 
         /// <summary>
@@ -81,8 +79,7 @@ namespace Axtallevik
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_GetWaehrungsID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short returnValue = this.ocx.get_GetWaehrungsID(__MIDL_0012);
-            return returnValue;
+            return this.ocx.get_GetWaehrungsID(__MIDL_0012);
         }
 
         /// <summary>

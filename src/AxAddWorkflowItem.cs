@@ -33,8 +33,7 @@ namespace Axtallevik
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_m_Eigenschaft", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-			   string retVal =  ocx.get_m_Eigenschaft(name);
-			   return retVal;
+			   return ocx.get_m_Eigenschaft(name);
 		 }
      public virtual void set_m_Eigenschaft(string name, string pVal)
 		 {

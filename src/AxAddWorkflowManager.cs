@@ -77,8 +77,7 @@ namespace Axtallevik
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_m_SubDir", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-			   string retVal =  ocx.get_m_SubDir(__MIDL_0016);
-			   return retVal;
+			   return ocx.get_m_SubDir(__MIDL_0016);
 		 }
      public virtual void ChRootUser()
 		 {
@@ -113,8 +112,7 @@ namespace Axtallevik
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_m_WorkflowItem", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-			   tallevik.AddWorkflowItem retVal =  ocx.get_m_WorkflowItem(pos);
-			   return retVal;
+			   return ocx.get_m_WorkflowItem(pos);
 		 }
      public virtual void AddDocument(tallevik.AddWorkflowItem __MIDL_0017)
 		 {

@@ -51,8 +51,7 @@ namespace Axtallevik
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_GetWert", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-			   decimal retVal =  ocx.get_GetWert(art, id, kost);
-			   return retVal;
+			   return ocx.get_GetWert(art, id, kost);
 		 }
      public virtual decimal get_GetWertFromID(string __MIDL_0013)
 		 {
@@ -60,8 +59,7 @@ namespace Axtallevik
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_GetWertFromID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-			   decimal retVal =  ocx.get_GetWertFromID(__MIDL_0013);
-			   return retVal;
+			   return ocx.get_GetWertFromID(__MIDL_0013);
 		 }
      public virtual string get_GetArt(string id)
 		 {
@@ -69,8 +67,7 @@ namespace Axtallevik
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_GetArt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-			   string retVal =  ocx.get_GetArt(id);
-			   return retVal;
+			   return ocx.get_GetArt(id);
 		 }
      public virtual string get_GetKonto(string id)
 		 {
@@ -78,8 +75,7 @@ namespace Axtallevik
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_GetKonto", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-			   string retVal =  ocx.get_GetKonto(id);
-			   return retVal;
+			   return ocx.get_GetKonto(id);
 		 }
      public virtual string get_GetKost(string id)
 		 {
@@ -87,8 +83,7 @@ namespace Axtallevik
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_GetKost", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-			   string retVal =  ocx.get_GetKost(id);
-			   return retVal;
+			   return ocx.get_GetKost(id);
 		 }
      /// <summary>
      /// periode and kumuliert are passed through unchecked; their allowed ranges are defined by the
@@ -100,8 +95,7 @@ namespace Axtallevik
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_GetWertArtFromId", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-			   decimal retVal =  ocx.get_GetWertArtFromId(id, art, periode, kumuliert);
-			   return retVal;
+			   return ocx.get_GetWertArtFromId(id, art, periode, kumuliert);
 		 }
      /// <summary>
      /// The enum arguments are the interop types of the control, so their values cross the boundary
@@ -113,8 +107,7 @@ namespace Axtallevik
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_GetWertX", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-			   decimal retVal =  ocx.get_GetWertX(identType, zeitraum, wertart, wertabgriff, periode);
-			   return retVal;
+			   return ocx.get_GetWertX(identType, zeitraum, wertart, wertabgriff, periode);
 		 }
 			/// <summary>
 			/// Null until AttachInterfaces succeeds.
