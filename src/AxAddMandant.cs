@@ -986,14 +986,13 @@ namespace Axtallevik {
             this.ocx.LockObject(exklusive);
         }
         /// <summary>
-        /// The argument is named differently from the one in LockObject, but it plays the matching
-        /// role. Pass the same value used when locking.
+        /// Pass the same value used when locking.
         /// </summary>
-        public virtual void UnLockObject(int exklusiv) {
+        public virtual void UnLockObject(int exklusive) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("UnLockObject", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            this.ocx.UnLockObject(exklusiv);
+            this.ocx.UnLockObject(exklusive);
         }
         /// <summary>
         /// Runs when the hosted control has been created and its interfaces can be queried. This is

@@ -65,13 +65,13 @@ namespace Axtallevik
      /// <summary>
      /// Returns whatever object the control yields; callers must cast it themselves.
      /// </summary>
-     public virtual object get_Request(string __MIDL_0018)
+     public virtual object get_Request(string name)
 		 {
          if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_Request", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-			   return ocx.get_Request(__MIDL_0018);
+			   return ocx.get_Request(name);
 		 }
      /// <summary>
      /// aParam is marshaled as a variant, so only types interop can convert are usable.

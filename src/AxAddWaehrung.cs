@@ -57,29 +57,28 @@ namespace Axtallevik
         }
 
         /// <summary>
-        /// Maps a currency id to its short code. The parameter name comes from the interface
-        /// definition and is kept as it stands so the signature matches.
+        /// Maps a currency id to its short code.
         /// </summary>
-        public virtual string get_GetKuerzel(short __MIDL_0011)
+        public virtual string get_GetKuerzel(short waehrungsID)
         {
             if ((this.ocx == null))
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_GetKuerzel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.get_GetKuerzel(__MIDL_0011);
+            return this.ocx.get_GetKuerzel(waehrungsID);
         }
 
         /// <summary>
         /// The reverse lookup: code to id. What it returns for an unknown code is decided by the
         /// control.
         /// </summary>
-        public virtual short get_GetWaehrungsID(string __MIDL_0012)
+        public virtual short get_GetWaehrungsID(string kuerzel)
         {
             if ((this.ocx == null))
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_GetWaehrungsID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.get_GetWaehrungsID(__MIDL_0012);
+            return this.ocx.get_GetWaehrungsID(kuerzel);
         }
 
         /// <summary>

@@ -60,24 +60,24 @@ namespace Axtallevik
      /// The directory argument goes to the control unchanged; any validation of the path happens on
      /// the COM side.
      /// </summary>
-     public virtual void ChDir(string __MIDL_0015)
+     public virtual void ChDir(string dir)
 		 {
          if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ChDir", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-			   ocx.ChDir(__MIDL_0015);
+			   ocx.ChDir(dir);
 		 }
      /// <summary>
      /// The index is forwarded unchecked, so out-of-range handling is the control's.
      /// </summary>
-     public virtual string get_m_SubDir(int __MIDL_0016)
+     public virtual string get_m_SubDir(int index)
 		 {
          if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_m_SubDir", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-			   return ocx.get_m_SubDir(__MIDL_0016);
+			   return ocx.get_m_SubDir(index);
 		 }
      public virtual void ChRootUser()
 		 {
@@ -114,13 +114,13 @@ namespace Axtallevik
             }
 			   return ocx.get_m_WorkflowItem(pos);
 		 }
-     public virtual void AddDocument(tallevik.AddWorkflowItem __MIDL_0017)
+     public virtual void AddDocument(tallevik.AddWorkflowItem document)
 		 {
          if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddDocument", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-			   ocx.AddDocument(__MIDL_0017);
+			   ocx.AddDocument(document);
 		 }
      public virtual void ChangeToStandardExterneDokumente()
 		 {

@@ -53,13 +53,13 @@ namespace Axtallevik
             }
 			   return ocx.get_GetWert(art, id, kost);
 		 }
-     public virtual decimal get_GetWertFromID(string __MIDL_0013)
+     public virtual decimal get_GetWertFromID(string id)
 		 {
          if (ocx == null)
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("get_GetWertFromID", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-			   return ocx.get_GetWertFromID(__MIDL_0013);
+			   return ocx.get_GetWertFromID(id);
 		 }
      public virtual string get_GetArt(string id)
 		 {

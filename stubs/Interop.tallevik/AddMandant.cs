@@ -84,7 +84,7 @@ namespace tallevik
         string get_m_Wirtschaftsjahr(int index);
         int get_m_AnzahlBFWFormulare(int formularid, int jahr);
         void LockObject(int exklusive);
-        void UnLockObject(int exklusiv);
+        void UnLockObject(int exklusive);
     }
 
     public interface AddFreieFelder
@@ -228,7 +228,7 @@ namespace tallevik
             locked = true;
         }
 
-        public void UnLockObject(int exklusiv)
+        public void UnLockObject(int exklusive)
         {
             if (!locked)
             {

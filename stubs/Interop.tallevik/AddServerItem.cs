@@ -14,7 +14,7 @@ namespace tallevik
         void Open(string szConnect, int nVersion);
         void AppendFile(string szRTFFile, int lIndex);
         void AppendText(string szRTFText, int lIndex);
-        object get_Request(string __MIDL_0018);
+        object get_Request(string name);
         void Execute(string sCmd, object aParam);
     }
 
@@ -60,7 +60,7 @@ namespace tallevik
             parts[lIndex] = (parts.TryGetValue(lIndex, out var part) ? part : "") + szRTFText;
         }
 
-        public object get_Request(string __MIDL_0018) => requests.TryGetValue(__MIDL_0018, out var value) ? value : null;
+        public object get_Request(string name) => requests.TryGetValue(name, out var value) ? value : null;
 
         public void Execute(string sCmd, object aParam) => requests[sCmd] = aParam;
     }

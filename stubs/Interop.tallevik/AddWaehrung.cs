@@ -13,8 +13,8 @@ namespace tallevik
     {
         short m_Hauswaehrung { get; }
         decimal get_CalcFromTo(short fromWID, short toWID, decimal betrag);
-        string get_GetKuerzel(short __MIDL_0011);
-        short get_GetWaehrungsID(string __MIDL_0012);
+        string get_GetKuerzel(short waehrungsID);
+        short get_GetWaehrungsID(string kuerzel);
         void WriteWaehrungstabelle(string odbsStr);
     }
 
@@ -38,9 +38,9 @@ namespace tallevik
             return betrag * Find(fromWID).Kurs / Find(toWID).Kurs;
         }
 
-        public string get_GetKuerzel(short __MIDL_0011) => Find(__MIDL_0011).Kuerzel;
+        public string get_GetKuerzel(short waehrungsID) => Find(waehrungsID).Kuerzel;
 
-        public short get_GetWaehrungsID(string __MIDL_0012) => waehrungen.First(w => w.Kuerzel == __MIDL_0012).Id;
+        public short get_GetWaehrungsID(string kuerzel) => waehrungen.First(w => w.Kuerzel == kuerzel).Id;
 
         /// <summary>
         /// The stand-in takes odbsStr as a file's path and writes the table there, one line

@@ -11,13 +11,13 @@ namespace tallevik
         string m_CurrentDir { get; }
         string m_CurrentPath { get; }
         AddWorkflowItem CreateDocument { get; }
-        void ChDir(string __MIDL_0015);
-        string get_m_SubDir(int __MIDL_0016);
+        void ChDir(string dir);
+        string get_m_SubDir(int index);
         void ChRootUser();
         void ChRootKanzlei();
         void ChRootDorrinex();
         AddWorkflowItem get_m_WorkflowItem(int pos);
-        void AddDocument(AddWorkflowItem __MIDL_0017);
+        void AddDocument(AddWorkflowItem document);
         void ChangeToStandardExterneDokumente();
     }
 
@@ -39,12 +39,12 @@ namespace tallevik
         /// <summary>
         /// Goes into the subfolder of that name, making it where it is new; ".." goes up.
         /// </summary>
-        public void ChDir(string __MIDL_0015)
+        public void ChDir(string dir)
         {
-            current = __MIDL_0015 == ".." ? current.Parent ?? current : current.SubDir(__MIDL_0015);
+            current = dir == ".." ? current.Parent ?? current : current.SubDir(dir);
         }
 
-        public string get_m_SubDir(int __MIDL_0016) => current.SubDirs[__MIDL_0016].Name;
+        public string get_m_SubDir(int index) => current.SubDirs[index].Name;
 
         public void ChRootUser() => current = WorkflowFolder.Root("User");
 
@@ -54,9 +54,9 @@ namespace tallevik
 
         public AddWorkflowItem get_m_WorkflowItem(int pos) => current.Items[pos];
 
-        public void AddDocument(AddWorkflowItem __MIDL_0017)
+        public void AddDocument(AddWorkflowItem document)
         {
-            var item = (AddWorkflowItemClass)__MIDL_0017;
+            var item = (AddWorkflowItemClass)document;
             item.Delete();
             item.Folder = current;
             item.Store();

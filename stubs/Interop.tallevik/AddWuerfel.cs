@@ -13,7 +13,7 @@ namespace tallevik
         string GetFirstID { get; }
         string GetNextID { get; }
         decimal get_GetWert(string art, string id, string kost);
-        decimal get_GetWertFromID(string __MIDL_0013);
+        decimal get_GetWertFromID(string id);
         string get_GetArt(string id);
         string get_GetKonto(string id);
         string get_GetKost(string id);
@@ -49,7 +49,7 @@ namespace tallevik
             return entry.Art == art && entry.Kost == kost ? entry.Perioden.Sum() : 0;
         }
 
-        public decimal get_GetWertFromID(string __MIDL_0013) => Find(__MIDL_0013).Perioden.Sum();
+        public decimal get_GetWertFromID(string id) => Find(id).Perioden.Sum();
 
         public string get_GetArt(string id) => Find(id).Art;
 
