@@ -86,12 +86,8 @@ namespace Axtallevik
 			}
 		}
 
-		/// <summary>
-		/// The attributes appear in a different order here than in the sibling properties.
-		/// Attribute order has no effect, so this member behaves like the others.
-		/// </summary>
-		[System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden), DispId(5)]
 		[System.ComponentModel.Browsable(false)]
+		[System.ComponentModel.DesignerSerializationVisibility(System.ComponentModel.DesignerSerializationVisibility.Hidden), DispId(5)]
 		public virtual tallevik.AddAnsprPartner m_pBSTAnsprechPartner
 		{
 			get 

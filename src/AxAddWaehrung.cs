@@ -1,7 +1,7 @@
 namespace Axtallevik
 {
     /// <summary>
-    /// Hosts the currency ActiveX control. It has the same CLSID and GetOcx pattern as the partner
+    /// Hosts the currency ActiveX control. It has the same GetOcx pattern as the partner
     /// wrapper: members throw InvalidActiveXStateException until AttachInterfaces has bound ocx.
     /// </summary>
     [System.Windows.Forms.AxHost.ClsidAttribute("{29ea9b99-68f8-11d2-adeb-000083f3b333}")]
